@@ -2492,13 +2492,14 @@ public class Form1 : System.Windows.Forms.Form
 			ComboBox8.Visible = false;
 			FriendArea = "000000";
 		}
-		// FriendArea is not reset in this branch. It keeps "000000" until an area is picked in
-		// ComboBox8.
+		// FriendArea is re-read from the area still shown in ComboBox8. It stays "000000" until an
+		// area is picked there.
 		if (Operators.CompareString(ComboBox2.Text, "Friend Area", false) == 0)
 		{
 			RewardType = "1001";
 			ComboBox3.Visible = false;
 			ComboBox8.Visible = true;
+			ComboBox8_SelectedIndexChanged(sender, e);
 		}
 	}
 
@@ -2573,6 +2574,9 @@ public class Form1 : System.Windows.Forms.Form
 			Label3.Visible = false;
 
 			Reward2 = "01000000";
+			// A target picked earlier is re-read, as 000, 011 and 100 overwrite it with the client.
+			if (ComboBox6.SelectedIndex >= 0)
+				ComboBox6_SelectedIndexChanged(sender, e);
 		}
 
 		if (Operators.CompareString(MissionType, "010", false) == 0)
@@ -2583,6 +2587,9 @@ public class Form1 : System.Windows.Forms.Form
 			Label3.Visible = false;
 
 			Reward2 = "01000000";
+			// A target picked earlier is re-read, as 000, 011 and 100 overwrite it with the client.
+			if (ComboBox6.SelectedIndex >= 0)
+				ComboBox6_SelectedIndexChanged(sender, e);
 		}
 
 		if (Operators.CompareString(MissionType, "011", false) == 0)
@@ -2619,7 +2626,8 @@ public class Form1 : System.Windows.Forms.Form
 
 	/// <summary>
 	/// Only the missions that show this box use its value. Switching to mission type 000, 011 or
-	/// 100 later overwrites TargetPoke with the client.
+	/// 100 later overwrites TargetPoke with the client, and switching back to 001 or 010 reads this
+	/// box again.
 	/// </summary>
 	private void ComboBox6_SelectedIndexChanged(object sender, EventArgs e)
 	{

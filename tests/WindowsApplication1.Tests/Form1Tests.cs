@@ -169,6 +169,10 @@ public class Form1Tests
 		Pick(Plain, "ComboBox2", "Poke");
 		Assert.Equal(Calculate(Plain), LeftArea);
 		Assert.NotEqual(WithArea, LeftArea);
+
+		// Back on Friend Area, the area still shown is encoded again.
+		Pick(Form, "ComboBox2", "Friend Area");
+		Assert.Equal(WithArea, Calculate(Form));
 	}
 
 	[Fact]
@@ -205,6 +209,19 @@ public class Form1Tests
 			Pick(MissionFirst, "ComboBox7", Mission);
 			Pick(MissionFirst, "ComboBox5", "025");
 			Assert.Equal(Expected, Calculate(MissionFirst));
+		}
+
+		foreach (var Mission in new[] { "001", "002" })
+		{
+			// Back from Help Me, the target still shown is encoded again, not the client.
+			using var Back = Open();
+			Pick(Back, "ComboBox5", "025");
+			Pick(Back, "ComboBox7", Mission);
+			Pick(Back, "ComboBox6", "147");
+			var WithTarget = Calculate(Back);
+			Pick(Back, "ComboBox7", "000");
+			Pick(Back, "ComboBox7", Mission);
+			Assert.Equal(WithTarget, Calculate(Back));
 		}
 	}
 
