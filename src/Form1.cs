@@ -1,4 +1,3 @@
-#pragma warning disable CS0114, CS0108, CS0169, CS0162, CS8618, CS8602, CS8604, CS0219, CS0660, CS0661
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
