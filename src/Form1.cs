@@ -1308,7 +1308,7 @@ public class Form1 : System.Windows.Forms.Form
 	string B;
 	string C;
 	string D;
-	string EE;
+	string E;
 	string F;
 	string G;
 	string H;
@@ -1497,7 +1497,7 @@ public class Form1 : System.Windows.Forms.Form
 		Spot = checked(Spot + 5);
 		N = Strings.Mid(LineBin, Spot, 5);
 		Spot = checked(Spot + 5);
-		EE = Strings.Mid(LineBin, Spot, 5);
+		E = Strings.Mid(LineBin, Spot, 5);
 		Spot = checked(Spot + 5);
 		I = Strings.Mid(LineBin, Spot, 5);
 		Spot = checked(Spot + 5);
@@ -1507,13 +1507,13 @@ public class Form1 : System.Windows.Forms.Form
 		Spot = checked(Spot + 5);
 		M = Strings.Mid(LineBin, Spot, 5);
 
-		// TextBox1..TextBox24 take A..X in alphabetical order (EE stands for E). Together with the
-		// group order above, this decides where each 5-bit group is displayed.
+		// TextBox1..TextBox24 take A..X in alphabetical order. Together with the group order above,
+		// this decides where each 5-bit group is displayed.
 		TextBox1.Text = CodeValue(A);
 		TextBox2.Text = CodeValue(B);
 		TextBox3.Text = CodeValue(C);
 		TextBox4.Text = CodeValue(D);
-		TextBox5.Text = CodeValue(EE);
+		TextBox5.Text = CodeValue(E);
 		TextBox6.Text = CodeValue(F);
 		TextBox7.Text = CodeValue(G);
 		TextBox8.Text = CodeValue(H);
@@ -1870,170 +1870,170 @@ public class Form1 : System.Windows.Forms.Form
 	/// result, including a null from BinToDec, keeps the default "?", which is also the symbol for
 	/// 0.
 	/// </summary>
-	public string CodeValue(string Crap)
+	public string CodeValue(string Group)
 	{
-		var CrapDec = BinToDec(Crap);
+		var GroupDec = BinToDec(Group);
 
 		var Output = "?";
 
 		// Each comparison is made against the decimal text that BinToDec returns, so the keys must
 		// stay unpadded decimal strings such as "7", not "07".
-		if (Operators.CompareString(CrapDec, "0", false) == 0)
+		if (Operators.CompareString(GroupDec, "0", false) == 0)
 		{
 			Output = "?";
 		}
 
-		if (Operators.CompareString(CrapDec, "1", false) == 0)
+		if (Operators.CompareString(GroupDec, "1", false) == 0)
 		{
 			Output = "6";
 		}
 
-		if (Operators.CompareString(CrapDec, "2", false) == 0)
+		if (Operators.CompareString(GroupDec, "2", false) == 0)
 		{
 			Output = "7";
 		}
 
-		if (Operators.CompareString(CrapDec, "3", false) == 0)
+		if (Operators.CompareString(GroupDec, "3", false) == 0)
 		{
 			Output = "N";
 		}
 
-		if (Operators.CompareString(CrapDec, "4", false) == 0)
+		if (Operators.CompareString(GroupDec, "4", false) == 0)
 		{
 			Output = "P";
 		}
 
-		if (Operators.CompareString(CrapDec, "5", false) == 0)
+		if (Operators.CompareString(GroupDec, "5", false) == 0)
 		{
 			Output = "R";
 		}
 
-		if (Operators.CompareString(CrapDec, "6", false) == 0)
+		if (Operators.CompareString(GroupDec, "6", false) == 0)
 		{
 			Output = "8";
 		}
 
-		if (Operators.CompareString(CrapDec, "7", false) == 0)
+		if (Operators.CompareString(GroupDec, "7", false) == 0)
 		{
 			Output = "9";
 		}
 
-		if (Operators.CompareString(CrapDec, "8", false) == 0)
+		if (Operators.CompareString(GroupDec, "8", false) == 0)
 		{
 			Output = "F";
 		}
 
-		if (Operators.CompareString(CrapDec, "9", false) == 0)
+		if (Operators.CompareString(GroupDec, "9", false) == 0)
 		{
 			Output = "0";
 		}
 
-		if (Operators.CompareString(CrapDec, "10", false) == 0)
+		if (Operators.CompareString(GroupDec, "10", false) == 0)
 		{
 			Output = "+";
 		}
 
-		if (Operators.CompareString(CrapDec, "11", false) == 0)
+		if (Operators.CompareString(GroupDec, "11", false) == 0)
 		{
 			Output = "...";
 		}
 
-		if (Operators.CompareString(CrapDec, "12", false) == 0)
+		if (Operators.CompareString(GroupDec, "12", false) == 0)
 		{
 			Output = "S";
 		}
 
-		if (Operators.CompareString(CrapDec, "13", false) == 0)
+		if (Operators.CompareString(GroupDec, "13", false) == 0)
 		{
 			Output = "T";
 		}
 
-		if (Operators.CompareString(CrapDec, "14", false) == 0)
+		if (Operators.CompareString(GroupDec, "14", false) == 0)
 		{
 			Output = "X";
 		}
 
-		if (Operators.CompareString(CrapDec, "15", false) == 0)
+		if (Operators.CompareString(GroupDec, "15", false) == 0)
 		{
 			Output = "Y";
 		}
 
-		if (Operators.CompareString(CrapDec, "16", false) == 0)
+		if (Operators.CompareString(GroupDec, "16", false) == 0)
 		{
 			Output = "4";
 		}
 
-		if (Operators.CompareString(CrapDec, "17", false) == 0)
+		if (Operators.CompareString(GroupDec, "17", false) == 0)
 		{
 			Output = "5";
 		}
 
-		if (Operators.CompareString(CrapDec, "18", false) == 0)
+		if (Operators.CompareString(GroupDec, "18", false) == 0)
 		{
 			Output = "M";
 		}
 
-		if (Operators.CompareString(CrapDec, "19", false) == 0)
+		if (Operators.CompareString(GroupDec, "19", false) == 0)
 		{
 			Output = "C";
 		}
 
-		if (Operators.CompareString(CrapDec, "20", false) == 0)
+		if (Operators.CompareString(GroupDec, "20", false) == 0)
 		{
 			Output = "H";
 		}
 
-		if (Operators.CompareString(CrapDec, "21", false) == 0)
+		if (Operators.CompareString(GroupDec, "21", false) == 0)
 		{
 			Output = "J";
 		}
 
-		if (Operators.CompareString(CrapDec, "22", false) == 0)
+		if (Operators.CompareString(GroupDec, "22", false) == 0)
 		{
 			Output = "--";
 		}
 
-		if (Operators.CompareString(CrapDec, "23", false) == 0)
+		if (Operators.CompareString(GroupDec, "23", false) == 0)
 		{
 			Output = "K";
 		}
 
-		if (Operators.CompareString(CrapDec, "24", false) == 0)
+		if (Operators.CompareString(GroupDec, "24", false) == 0)
 		{
 			Output = "1";
 		}
 
-		if (Operators.CompareString(CrapDec, "25", false) == 0)
+		if (Operators.CompareString(GroupDec, "25", false) == 0)
 		{
 			Output = "2";
 		}
 
-		if (Operators.CompareString(CrapDec, "26", false) == 0)
+		if (Operators.CompareString(GroupDec, "26", false) == 0)
 		{
 			Output = "!";
 		}
 
-		if (Operators.CompareString(CrapDec, "27", false) == 0)
+		if (Operators.CompareString(GroupDec, "27", false) == 0)
 		{
 			Output = "(f)";
 		}
 
-		if (Operators.CompareString(CrapDec, "28", false) == 0)
+		if (Operators.CompareString(GroupDec, "28", false) == 0)
 		{
 			Output = "3";
 		}
 
-		if (Operators.CompareString(CrapDec, "29", false) == 0)
+		if (Operators.CompareString(GroupDec, "29", false) == 0)
 		{
 			Output = "Q";
 		}
 
-		if (Operators.CompareString(CrapDec, "30", false) == 0)
+		if (Operators.CompareString(GroupDec, "30", false) == 0)
 		{
 			Output = "(m)";
 		}
 
-		if (Operators.CompareString(CrapDec, "31", false) == 0)
+		if (Operators.CompareString(GroupDec, "31", false) == 0)
 		{
 			Output = "W";
 		}
