@@ -1330,7 +1330,7 @@ public class Form1 : System.Windows.Forms.Form
 	string X;
 
 	[DebuggerNonUserCode()]
-	public Form1() : base()
+	public Form1()
 	{
 		// Load is attached before InitializeComponent, and Form1_Load runs later, after all
 		// controls exist.
@@ -1422,7 +1422,7 @@ public class Form1 : System.Windows.Forms.Form
 
 		// The checksum is the plain sum of the 14 byte values plus the CheckSumConst byte. Only
 		// the low 8 bits of that sum are kept below.
-		CheckSum = Conversions.ToInteger("0");
+		CheckSum = 0;
 		i = 0;
 		do
 		{
@@ -2069,9 +2069,9 @@ public class Form1 : System.Windows.Forms.Form
 				}
 
 				if ((Conversions.ToLong(Strings.Mid(BinNum, i, 1)) & 1L) != 0L)
-					Decimal = checked((long)Math.Round(Decimal + Math.Pow(2.0, (double)(Strings.Len(BinNum) - i))));
+					Decimal = checked((long)Math.Round(Decimal + Math.Pow(2.0, Strings.Len(BinNum) - i)));
 
-				i = checked(i + -1);
+				i = checked(i - 1);
 			}
 
 			// Output stays null unless this line is reached, so callers comparing the result must
@@ -2099,11 +2099,10 @@ public class Form1 : System.Windows.Forms.Form
 		try
 		{
 			BinNum = "";
-			var Int_Renamed = 1;
 			long i, InNum;
 			var Slots = Strings.Len(DecNum);
 
-			i = Int_Renamed;
+			i = 1;
 			// Any character other than 0-9, including a sign or a decimal point, raises an error
 			// here. That error is caught below, so the method returns null.
 			while (i <= Slots)
@@ -2115,7 +2114,7 @@ public class Form1 : System.Windows.Forms.Form
 					Information.Err().Raise(1010, "DecToBin", "Invalid Input");
 				}
 
-				i = (long)(i + 1L);
+				i = i + 1;
 			}
 
 
@@ -2130,7 +2129,7 @@ public class Form1 : System.Windows.Forms.Form
 			// "0". It stops once 2^i is greater than the number.
 			do
 			{
-				if ((InNum & checked((long)Math.Round(Math.Pow(2.0d, (double)i)))) != 0L)
+				if ((InNum & checked((long)Math.Round(Math.Pow(2.0d, i)))) != 0L)
 				{
 					BinNum = "1" + BinNum;
 				}
@@ -2140,7 +2139,7 @@ public class Form1 : System.Windows.Forms.Form
 				}
 				i = i + 1;
 			}
-			while (!(Math.Pow(2.0d, (double)i) > InNum));
+			while (!(Math.Pow(2.0d, i) > InNum));
 
 			Result = BinNum;
 		}
