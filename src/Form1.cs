@@ -1368,7 +1368,6 @@ public class Form1 : System.Windows.Forms.Form
 		string[] ByteNum = new string[14];
 		string[] ByteNum2 = new string[14];
 		string LineBin;
-		string Line = "";
 		FloorNumber = DecToBin(Conversions.ToString(NumericUpDown1.Value));
 		// Pads the floor to the 7 bits its slot takes. The largest floor maximum set in
 		// ComboBox1_SelectedIndexChanged is 99, which fits in 7 bits. For example, floor 5 becomes
@@ -1407,7 +1406,6 @@ public class Form1 : System.Windows.Forms.Form
 			// Spot starts at 1 and reads positions 1-8, 9-16, and so on up to 105-112.
 			ByteNum[i] = Strings.Mid(LineBin, Spot, 8);
 			Spot = checked(Spot + 8);
-			Line = Line + " " + ByteNum[i];
 			i = checked(i + 1);
 		}
 		while (i <= 13);
